@@ -1,5 +1,6 @@
-// Stands in for the engine's namespaces that AotStubs.2.cs names in its using directives: each
-// type below only makes its namespace exist, as nothing in AotStubs uses their types.
+// Stands in for the engine's namespaces that AotStubs.TextMeshProAndUI.cs names in its using
+// directives: each type below only makes its namespace exist, as nothing in AotStubs uses their
+// types.
 
 namespace UnityEngine.Events
 {
